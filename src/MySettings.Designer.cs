@@ -39,5 +39,15 @@ namespace WindowsApplication1.My {
             }
         }
     }
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    internal static class MySettingsProperty {
+        
+        internal static global::WindowsApplication1.My.MySettings Settings {
+            get {
+                return global::WindowsApplication1.My.MySettings.Default;
+            }
+        }
+    }
 }
 #pragma warning restore 1591
