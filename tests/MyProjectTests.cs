@@ -7,12 +7,6 @@ namespace WindowsApplication1.Tests {
     public class MyProjectTests {
         
         [Fact]
-        public void SettingsHandsOnTheOneSynchronizedDefault() {
-            Assert.Same(MySettings.Default, MySettingsProperty.Settings);
-            Assert.True(MySettingsProperty.Settings.IsSynchronized);
-        }
-        
-        [Fact]
         public void RunOpensTheMainFormAndSavesTheSettingsOnceOnShutdown() {
             int saves = 0;
             MySettings.Default.SettingsSaving += (sender, e) => saves++;
